@@ -1344,4 +1344,1335 @@ namespace Torsavex {
             base.CancelAsync(userState);
         }
     }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public delegate void loginCompletedEventHandler(object sender, loginCompletedEventArgs e);
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class loginCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal loginCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        /// <remarks/>
+        public LoginResp Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((LoginResp)(this.results[0]));
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public delegate void retrieveLIMBMessageCompletedEventHandler(object sender, retrieveLIMBMessageCompletedEventArgs e);
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class retrieveLIMBMessageCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal retrieveLIMBMessageCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        /// <remarks/>
+        public RetrieveLIMBMessageResp Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((RetrieveLIMBMessageResp)(this.results[0]));
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public delegate void submitLIMBMessageCompletedEventHandler(object sender, submitLIMBMessageCompletedEventArgs e);
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class submitLIMBMessageCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal submitLIMBMessageCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        /// <remarks/>
+        public SubmitLIMBMessageResp Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((SubmitLIMBMessageResp)(this.results[0]));
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public delegate void logoutCompletedEventHandler(object sender, logoutCompletedEventArgs e);
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class logoutCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal logoutCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        /// <remarks/>
+        public LogoutResp Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((LogoutResp)(this.results[0]));
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public delegate void keepAliveCompletedEventHandler(object sender, keepAliveCompletedEventArgs e);
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class keepAliveCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal keepAliveCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        /// <remarks/>
+        public KeepAliveResp Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((KeepAliveResp)(this.results[0]));
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public delegate void getEventsCompletedEventHandler(object sender, getEventsCompletedEventArgs e);
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getEventsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal getEventsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        /// <remarks/>
+        public GetEventsResp Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((GetEventsResp)(this.results[0]));
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public delegate void getActiveEventTypesCompletedEventHandler(object sender, getActiveEventTypesCompletedEventArgs e);
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getActiveEventTypesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal getActiveEventTypesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        /// <remarks/>
+        public GetEventTypesResp Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((GetEventTypesResp)(this.results[0]));
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public delegate void getAllEventTypesCompletedEventHandler(object sender, getAllEventTypesCompletedEventArgs e);
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getAllEventTypesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal getAllEventTypesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        /// <remarks/>
+        public GetEventTypesResp Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((GetEventTypesResp)(this.results[0]));
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public delegate void getSubscriptionInfoCompletedEventHandler(object sender, getSubscriptionInfoCompletedEventArgs e);
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getSubscriptionInfoCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal getSubscriptionInfoCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        /// <remarks/>
+        public GetSubscriptionInfoResp Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((GetSubscriptionInfoResp)(this.results[0]));
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public delegate void depositFromPaymentCardCompletedEventHandler(object sender, depositFromPaymentCardCompletedEventArgs e);
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class depositFromPaymentCardCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal depositFromPaymentCardCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        /// <remarks/>
+        public DepositFromPaymentCardResp Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((DepositFromPaymentCardResp)(this.results[0]));
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public delegate void addPaymentCardCompletedEventHandler(object sender, addPaymentCardCompletedEventArgs e);
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class addPaymentCardCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal addPaymentCardCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        /// <remarks/>
+        public AddPaymentCardResp Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((AddPaymentCardResp)(this.results[0]));
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public delegate void deletePaymentCardCompletedEventHandler(object sender, deletePaymentCardCompletedEventArgs e);
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class deletePaymentCardCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal deletePaymentCardCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        /// <remarks/>
+        public DeletePaymentCardResp Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((DeletePaymentCardResp)(this.results[0]));
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public delegate void updatePaymentCardCompletedEventHandler(object sender, updatePaymentCardCompletedEventArgs e);
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class updatePaymentCardCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal updatePaymentCardCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        /// <remarks/>
+        public UpdatePaymentCardResp Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((UpdatePaymentCardResp)(this.results[0]));
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public delegate void getPaymentCardCompletedEventHandler(object sender, getPaymentCardCompletedEventArgs e);
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getPaymentCardCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal getPaymentCardCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        /// <remarks/>
+        public GetPaymentCardResp Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((GetPaymentCardResp)(this.results[0]));
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public delegate void withdrawToPaymentCardCompletedEventHandler(object sender, withdrawToPaymentCardCompletedEventArgs e);
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class withdrawToPaymentCardCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal withdrawToPaymentCardCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        /// <remarks/>
+        public WithdrawToPaymentCardResp Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((WithdrawToPaymentCardResp)(this.results[0]));
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public delegate void selfExcludeCompletedEventHandler(object sender, selfExcludeCompletedEventArgs e);
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class selfExcludeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal selfExcludeCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        /// <remarks/>
+        public SelfExcludeResp Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((SelfExcludeResp)(this.results[0]));
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public delegate void convertCurrencyCompletedEventHandler(object sender, convertCurrencyCompletedEventArgs e);
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class convertCurrencyCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal convertCurrencyCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        /// <remarks/>
+        public ConvertCurrencyResp Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ConvertCurrencyResp)(this.results[0]));
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public delegate void getAllCurrenciesCompletedEventHandler(object sender, getAllCurrenciesCompletedEventArgs e);
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getAllCurrenciesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal getAllCurrenciesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        /// <remarks/>
+        public GetCurrenciesResp Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((GetCurrenciesResp)(this.results[0]));
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public delegate void getAllCurrenciesV2CompletedEventHandler(object sender, getAllCurrenciesV2CompletedEventArgs e);
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getAllCurrenciesV2CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal getAllCurrenciesV2CompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        /// <remarks/>
+        public GetCurrenciesV2Resp Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((GetCurrenciesV2Resp)(this.results[0]));
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public delegate void viewReferAndEarnCompletedEventHandler(object sender, viewReferAndEarnCompletedEventArgs e);
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class viewReferAndEarnCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal viewReferAndEarnCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        /// <remarks/>
+        public ViewReferAndEarnResp Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ViewReferAndEarnResp)(this.results[0]));
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public delegate void viewProfileCompletedEventHandler(object sender, viewProfileCompletedEventArgs e);
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class viewProfileCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal viewProfileCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        /// <remarks/>
+        public ViewProfileResp Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ViewProfileResp)(this.results[0]));
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public delegate void viewProfileV2CompletedEventHandler(object sender, viewProfileV2CompletedEventArgs e);
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class viewProfileV2CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal viewProfileV2CompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        /// <remarks/>
+        public ViewProfileV2Resp Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ViewProfileV2Resp)(this.results[0]));
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public delegate void modifyProfileCompletedEventHandler(object sender, modifyProfileCompletedEventArgs e);
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class modifyProfileCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal modifyProfileCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        /// <remarks/>
+        public ModifyProfileResp Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ModifyProfileResp)(this.results[0]));
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public delegate void createAccountCompletedEventHandler(object sender, createAccountCompletedEventArgs e);
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class createAccountCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal createAccountCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        /// <remarks/>
+        public CreateAccountResp Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((CreateAccountResp)(this.results[0]));
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public delegate void forgotPasswordCompletedEventHandler(object sender, forgotPasswordCompletedEventArgs e);
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class forgotPasswordCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal forgotPasswordCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        /// <remarks/>
+        public ForgotPasswordResp Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ForgotPasswordResp)(this.results[0]));
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public delegate void modifyPasswordCompletedEventHandler(object sender, modifyPasswordCompletedEventArgs e);
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class modifyPasswordCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal modifyPasswordCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        /// <remarks/>
+        public ModifyPasswordResp Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ModifyPasswordResp)(this.results[0]));
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public delegate void setChatNameCompletedEventHandler(object sender, setChatNameCompletedEventArgs e);
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class setChatNameCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal setChatNameCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        /// <remarks/>
+        public SetChatNameResp Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((SetChatNameResp)(this.results[0]));
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public delegate void transferFundsCompletedEventHandler(object sender, transferFundsCompletedEventArgs e);
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class transferFundsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal transferFundsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        /// <remarks/>
+        public TransferFundsResp Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((TransferFundsResp)(this.results[0]));
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/global/v3/")]
+    public class APIRequestHeader {
+        public string sessionToken;
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/global/v3/")]
+    public class APIResponseHeader {
+        public APIErrorEnum errorCode;
+        public string sessionToken;
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/global/v3/")]
+    public enum APIErrorEnum {
+        OK,
+        NO_SESSION
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/global/v3/")]
+    public abstract class APIRequest {
+        public APIRequestHeader header;
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/global/v3/")]
+    public abstract class APIResponse {
+        public APIResponseHeader header;
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/global/v3/")]
+    public class LoginReq : APIRequest {
+        public string username;
+        public string password;
+        public int productId;
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/global/v3/")]
+    public class LoginResp : APIResponse {
+        public string currency;
+        public LoginErrorEnum errorCode;
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/global/v3/")]
+    public enum LoginErrorEnum {
+        OK,
+        INVALID_USERNAME_OR_PASSWORD,
+        ACCOUNT_SUSPENDED,
+        INVALID_PRODUCT
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/global/v3/")]
+    public class LogoutReq : APIRequest {
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/global/v3/")]
+    public class LogoutResp : APIResponse {
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/global/v3/")]
+    public class KeepAliveReq : APIRequest {
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/global/v3/")]
+    public class KeepAliveResp : APIResponse {
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/global/v3/")]
+    public class RetrieveLIMBMessageReq : APIRequest {
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/global/v3/")]
+    public class RetrieveLIMBMessageResp : APIResponse {
+        public int totalMessagesCount;
+        public RetrievePersonalMessage retrievePersonalMessage;
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/global/v3/")]
+    public class RetrievePersonalMessage {
+        public int messageId;
+        public string message;
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/global/v3/")]
+    public class SubmitLIMBMessageReq : APIRequest {
+        public string password;
+        public SubmitPersonalMessage submitPersonalMessage;
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/global/v3/")]
+    public class SubmitPersonalMessage {
+        public int messageId;
+        public bool acknowledgment;
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/global/v3/")]
+    public class SubmitLIMBMessageResp : APIResponse {
+        public SubmitLIMBMessageErrorEnum errorCode;
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/global/v3/")]
+    public enum SubmitLIMBMessageErrorEnum {
+        OK,
+        INVALID_PASSWORD,
+        INVALID_MESSAGE_ID
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/global/v3/")]
+    public class GetEventsReq : APIRequest {
+        public int eventParentId;
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/global/v3/")]
+    public class GetEventsResp : APIResponse {
+        public BFEvent[] eventItems;
+        public MarketSummary[] marketItems;
+        public GetEventsErrorEnum errorCode;
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/global/v3/")]
+    public class BFEvent {
+        public int eventId;
+        public string eventName;
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/global/v3/")]
+    public class MarketSummary {
+        public int marketId;
+        public string marketName;
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/global/v3/")]
+    public enum GetEventsErrorEnum {
+        OK,
+        INVALID_EVENT_ID,
+        NO_RESULTS
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/global/v3/")]
+    public class GetEventTypesReq : APIRequest {
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/global/v3/")]
+    public class GetEventTypesResp : APIResponse {
+        public EventType[] eventTypeItems;
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/global/v3/")]
+    public class EventType {
+        public int id;
+        public string name;
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/global/v3/")]
+    public class GetSubscriptionInfoReq : APIRequest {
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/global/v3/")]
+    public class GetSubscriptionInfoResp : APIResponse {
+        public Subscription[] subscriptions;
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/global/v3/")]
+    public class Subscription {
+        public int productId;
+        public string productName;
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/global/v3/")]
+    public class PaymentCard {
+        public string nickName;
+        public string cardShortNumber;
+        public string expiryDate;
+        public string billingName;
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/global/v3/")]
+    public class AddPaymentCardReq : APIRequest {
+        public string cardNumber;
+        public string expiryDate;
+        public string billingName;
+        public string nickName;
+        public string password;
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/global/v3/")]
+    public class AddPaymentCardResp : APIResponse {
+        public AddPaymentCardErrorEnum errorCode;
+        public PaymentCard paymentCard;
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/global/v3/")]
+    public enum AddPaymentCardErrorEnum {
+        OK,
+        INVALID_PASSWORD,
+        INVALID_CARD_DETAILS,
+        DUPLICATE_CARD_NAME
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/global/v3/")]
+    public class GetPaymentCardReq : APIRequest {
+        public string password;
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/global/v3/")]
+    public class GetPaymentCardResp : APIResponse {
+        public GetPaymentCardErrorEnum errorCode;
+        public PaymentCard[] paymentCardItems;
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/global/v3/")]
+    public enum GetPaymentCardErrorEnum {
+        OK,
+        INVALID_PASSWORD
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/global/v3/")]
+    public class UpdatePaymentCardReq : APIRequest {
+        public string nickName;
+        public string password;
+        public string expiryDate;
+        public string billingName;
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/global/v3/")]
+    public class UpdatePaymentCardResp : APIResponse {
+        public UpdatePaymentCardErrorEnum errorCode;
+        public PaymentCard paymentCard;
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/global/v3/")]
+    public enum UpdatePaymentCardErrorEnum {
+        OK,
+        INVALID_PASSWORD,
+        CARD_NOT_FOUND
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/global/v3/")]
+    public class DeletePaymentCardReq : APIRequest {
+        public string nickName;
+        public string password;
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/global/v3/")]
+    public class DeletePaymentCardResp : APIResponse {
+        public DeletePaymentCardErrorEnum errorCode;
+        public string nickName;
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/global/v3/")]
+    public enum DeletePaymentCardErrorEnum {
+        OK,
+        INVALID_PASSWORD,
+        CARD_NOT_FOUND
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/global/v3/")]
+    public class DepositFromPaymentCardReq : APIRequest {
+        public double amount;
+        public string cardIdentifier;
+        public string password;
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/global/v3/")]
+    public class DepositFromPaymentCardResp : APIResponse {
+        public PaymentsErrorEnum errorCode;
+        public double netAmount;
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/global/v3/")]
+    public class WithdrawToPaymentCardReq : APIRequest {
+        public double amount;
+        public string cardIdentifier;
+        public string password;
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/global/v3/")]
+    public class WithdrawToPaymentCardResp : APIResponse {
+        public PaymentsErrorEnum errorCode;
+        public double amountWithdrawn;
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/global/v3/")]
+    public enum PaymentsErrorEnum {
+        OK,
+        INVALID_PASSWORD,
+        CARD_NOT_FOUND,
+        INVALID_AMOUNT,
+        INSUFFICIENT_FUNDS
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/global/v3/")]
+    public class SelfExcludeReq : APIRequest {
+        public bool selfExclude;
+        public string password;
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/global/v3/")]
+    public class SelfExcludeResp : APIResponse {
+        public SelfExcludeErrorEnum errorCode;
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/global/v3/")]
+    public enum SelfExcludeErrorEnum {
+        OK,
+        INVALID_PASSWORD,
+        SELF_EXCLUDE_NOT_CONFIRMED
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/global/v3/")]
+    public class ConvertCurrencyReq : APIRequest {
+        public double amount;
+        public string fromCurrency;
+        public string toCurrency;
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/global/v3/")]
+    public class ConvertCurrencyResp : APIResponse {
+        public double convertedAmount;
+        public ConvertCurrencyErrorEnum errorCode;
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/global/v3/")]
+    public enum ConvertCurrencyErrorEnum {
+        OK,
+        INVALID_AMOUNT,
+        INVALID_FROM_CURRENCY,
+        INVALID_TO_CURRENCY
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/global/v3/")]
+    public class GetCurrenciesReq : APIRequest {
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/global/v3/")]
+    public class GetCurrenciesResp : APIResponse {
+        public Currency[] currencyItems;
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/global/v3/")]
+    public class Currency {
+        public string currencyCode;
+        public double rateGBP;
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/global/v3/")]
+    public class GetCurrenciesV2Req : APIRequest {
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/global/v3/")]
+    public class GetCurrenciesV2Resp : APIResponse {
+        public CurrencyV2[] currencyItems;
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/global/v3/")]
+    public class CurrencyV2 : Currency {
+        public double minimumStake;
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/global/v3/")]
+    public class ViewReferAndEarnReq : APIRequest {
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/global/v3/")]
+    public class ViewReferAndEarnResp : APIResponse {
+        public string referAndEarnCode;
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/global/v3/")]
+    public class ViewProfileReq : APIRequest {
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/global/v3/")]
+    public class ViewProfileResp : APIResponse {
+        public string userName;
+        public string firstName;
+        public string surname;
+        public string forumName;
+        public string emailAddress;
+        public string address1;
+        public string townCity;
+        public string postCode;
+        public string countryOfResidence;
+        public string mobileTelephone;
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/global/v3/")]
+    public class ViewProfileV2Req : APIRequest {
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/global/v3/")]
+    public class ViewProfileV2Resp : ViewProfileResp {
+        public string referAndEarnCode;
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/global/v3/")]
+    public class ModifyProfileReq : APIRequest {
+        public string password;
+        public string emailAddress;
+        public string address1;
+        public string townCity;
+        public string postCode;
+        public string mobileTelephone;
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/global/v3/")]
+    public class ModifyProfileResp : APIResponse {
+        public ModifyProfileErrorEnum errorCode;
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/global/v3/")]
+    public enum ModifyProfileErrorEnum {
+        OK,
+        INVALID_PASSWORD
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/global/v3/")]
+    public class CreateAccountReq : APIRequest {
+        public string username;
+        public string password;
+        public string firstName;
+        public string surname;
+        public string emailAddress;
+        public string address1;
+        public string townCity;
+        public string postCode;
+        public string countryOfResidence;
+        public string mobileTelephone;
+        public string currency;
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/global/v3/")]
+    public class CreateAccountResp : APIResponse {
+        public CreateAccountErrorEnum errorCode;
+        public int accountId;
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/global/v3/")]
+    public enum CreateAccountErrorEnum {
+        OK,
+        INVALID_USERNAME,
+        USERNAME_ALREADY_TAKEN,
+        INVALID_CURRENCY
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/global/v3/")]
+    public class ForgotPasswordReq : APIRequest {
+        public string username;
+        public string emailAddress;
+        public string newPassword;
+        public string newPasswordRepeat;
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/global/v3/")]
+    public class ForgotPasswordResp : APIResponse {
+        public ForgotPasswordErrorEnum errorCode;
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/global/v3/")]
+    public enum ForgotPasswordErrorEnum {
+        OK,
+        INVALID_USERNAME_OR_EMAIL,
+        PASSWORDS_DONT_MATCH
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/global/v3/")]
+    public class ModifyPasswordReq : APIRequest {
+        public string password;
+        public string newPassword;
+        public string newPasswordRepeat;
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/global/v3/")]
+    public class ModifyPasswordResp : APIResponse {
+        public ModifyPasswordErrorEnum errorCode;
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/global/v3/")]
+    public enum ModifyPasswordErrorEnum {
+        OK,
+        INVALID_PASSWORD,
+        PASSWORDS_DONT_MATCH
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/global/v3/")]
+    public class SetChatNameReq : APIRequest {
+        public string password;
+        public string chatName;
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/global/v3/")]
+    public class SetChatNameResp : APIResponse {
+        public SetChatNameErrorEnum errorCode;
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/global/v3/")]
+    public enum SetChatNameErrorEnum {
+        OK,
+        INVALID_PASSWORD,
+        CANNOT_CHANGE
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/global/v3/")]
+    public class TransferFundsReq : APIRequest {
+        public int sourceWalletId;
+        public int targetWalletId;
+        public double amount;
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/global/v3/")]
+    public class TransferFundsResp : APIResponse {
+        public TransferFundsErrorEnum errorCode;
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/global/v3/")]
+    public enum TransferFundsErrorEnum {
+        OK,
+        INVALID_AMOUNT,
+        INVALID_WALLET,
+        INSUFFICIENT_FUNDS
+    }
 }

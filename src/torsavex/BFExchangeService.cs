@@ -1030,9 +1030,9 @@ namespace Torsavex {
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("getAccountStatement", RequestNamespace="http://www.torsavex.com/publicapi/v5/BFExchangeService/", ResponseNamespace="http://www.torsavex.com/publicapi/v5/BFExchangeService/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Result", IsNullable=true)]
-        public GetAccountStatementResp getAccountStatement(GetAccountStatementReq req) {
+        public GetAccountStatementResp getAccountStatement(GetAccountStatementReq request) {
             object[] results = this.Invoke("getAccountStatement", new object[] {
-                        req});
+                        request});
             return ((GetAccountStatementResp)(results[0]));
         }
         
@@ -1253,5 +1253,1362 @@ namespace Torsavex {
         public new void CancelAsync(object userState) {
             base.CancelAsync(userState);
         }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public delegate void getSilksCompletedEventHandler(object sender, getSilksCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getSilksCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal getSilksCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public GetSilksResp Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((GetSilksResp)(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public delegate void getSilksV2CompletedEventHandler(object sender, getSilksV2CompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getSilksV2CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal getSilksV2CompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public GetSilksV2Resp Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((GetSilksV2Resp)(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public delegate void getAccountFundsCompletedEventHandler(object sender, getAccountFundsCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getAccountFundsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal getAccountFundsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public GetAccountFundsResp Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((GetAccountFundsResp)(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public delegate void heartbeatCompletedEventHandler(object sender, heartbeatCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class heartbeatCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal heartbeatCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public HeartbeatResp Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((HeartbeatResp)(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public delegate void cancelBetsCompletedEventHandler(object sender, cancelBetsCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class cancelBetsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal cancelBetsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public CancelBetsResp Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((CancelBetsResp)(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public delegate void cancelBetsByMarketCompletedEventHandler(object sender, cancelBetsByMarketCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class cancelBetsByMarketCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal cancelBetsByMarketCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public CancelBetsByMarketResp Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((CancelBetsByMarketResp)(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public delegate void updateBetsCompletedEventHandler(object sender, updateBetsCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class updateBetsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal updateBetsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public UpdateBetsResp Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((UpdateBetsResp)(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public delegate void placeBetsCompletedEventHandler(object sender, placeBetsCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class placeBetsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal placeBetsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public PlaceBetsResp Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((PlaceBetsResp)(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public delegate void getMarketCompletedEventHandler(object sender, getMarketCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getMarketCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal getMarketCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public GetMarketResp Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((GetMarketResp)(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public delegate void getMarketInfoCompletedEventHandler(object sender, getMarketInfoCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getMarketInfoCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal getMarketInfoCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public GetMarketInfoResp Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((GetMarketInfoResp)(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public delegate void getMarketPricesCompletedEventHandler(object sender, getMarketPricesCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getMarketPricesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal getMarketPricesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public GetMarketPricesResp Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((GetMarketPricesResp)(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public delegate void getCompleteMarketPricesCompressedCompletedEventHandler(object sender, getCompleteMarketPricesCompressedCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getCompleteMarketPricesCompressedCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal getCompleteMarketPricesCompressedCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public GetCompleteMarketPricesCompressedResp Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((GetCompleteMarketPricesCompressedResp)(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public delegate void getMarketTradedVolumeCompressedCompletedEventHandler(object sender, getMarketTradedVolumeCompressedCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getMarketTradedVolumeCompressedCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal getMarketTradedVolumeCompressedCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public GetMarketTradedVolumeCompressedResp Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((GetMarketTradedVolumeCompressedResp)(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public delegate void getMarketPricesCompressedCompletedEventHandler(object sender, getMarketPricesCompressedCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getMarketPricesCompressedCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal getMarketPricesCompressedCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public GetMarketPricesCompressedResp Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((GetMarketPricesCompressedResp)(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public delegate void getAllMarketsCompletedEventHandler(object sender, getAllMarketsCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getAllMarketsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal getAllMarketsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public GetAllMarketsResp Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((GetAllMarketsResp)(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public delegate void getInPlayMarketsCompletedEventHandler(object sender, getInPlayMarketsCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getInPlayMarketsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal getInPlayMarketsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public GetInPlayMarketsResp Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((GetInPlayMarketsResp)(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public delegate void getPrivateMarketsCompletedEventHandler(object sender, getPrivateMarketsCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getPrivateMarketsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal getPrivateMarketsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public GetPrivateMarketsResp Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((GetPrivateMarketsResp)(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public delegate void getCurrentBetsCompletedEventHandler(object sender, getCurrentBetsCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getCurrentBetsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal getCurrentBetsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public GetCurrentBetsResp Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((GetCurrentBetsResp)(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public delegate void getCurrentBetsLiteCompletedEventHandler(object sender, getCurrentBetsLiteCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getCurrentBetsLiteCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal getCurrentBetsLiteCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public GetCurrentBetsLiteResp Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((GetCurrentBetsLiteResp)(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public delegate void getMUBetsCompletedEventHandler(object sender, getMUBetsCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getMUBetsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal getMUBetsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public GetMUBetsResp Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((GetMUBetsResp)(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public delegate void getMUBetsLiteCompletedEventHandler(object sender, getMUBetsLiteCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getMUBetsLiteCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal getMUBetsLiteCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public GetMUBetsLiteResp Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((GetMUBetsLiteResp)(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public delegate void getDetailAvailableMktDepthCompletedEventHandler(object sender, getDetailAvailableMktDepthCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getDetailAvailableMktDepthCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal getDetailAvailableMktDepthCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public GetDetailedAvailableMktDepthResp Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((GetDetailedAvailableMktDepthResp)(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public delegate void getMarketTradedVolumeCompletedEventHandler(object sender, getMarketTradedVolumeCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getMarketTradedVolumeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal getMarketTradedVolumeCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public GetMarketTradedVolumeResp Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((GetMarketTradedVolumeResp)(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public delegate void getBetHistoryCompletedEventHandler(object sender, getBetHistoryCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getBetHistoryCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal getBetHistoryCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public GetBetHistoryResp Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((GetBetHistoryResp)(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public delegate void getAccountStatementCompletedEventHandler(object sender, getAccountStatementCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getAccountStatementCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal getAccountStatementCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public GetAccountStatementResp Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((GetAccountStatementResp)(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public delegate void getMarketProfitAndLossCompletedEventHandler(object sender, getMarketProfitAndLossCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getMarketProfitAndLossCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal getMarketProfitAndLossCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public GetMarketProfitAndLossResp Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((GetMarketProfitAndLossResp)(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public delegate void getBetCompletedEventHandler(object sender, getBetCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getBetCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal getBetCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public GetBetResp Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((GetBetResp)(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public delegate void getCouponCompletedEventHandler(object sender, getCouponCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getCouponCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal getCouponCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public GetCouponResp Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((GetCouponResp)(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public delegate void getBetLiteCompletedEventHandler(object sender, getBetLiteCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getBetLiteCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal getBetLiteCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public GetBetLiteResp Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((GetBetLiteResp)(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public delegate void getBetMatchesLiteCompletedEventHandler(object sender, getBetMatchesLiteCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getBetMatchesLiteCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal getBetMatchesLiteCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public GetBetMatchesLiteResp Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((GetBetMatchesLiteResp)(this.results[0]));
+            }
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(TypeName="APIRequest", Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public abstract class APIRequest1 {
+        public APIRequestHeader header;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(TypeName="APIResponse", Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public abstract class APIResponse1 {
+        public APIResponseHeader header;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public enum BetTypeEnum {
+        B,
+        L
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public enum BetStatusEnum {
+        U,
+        M,
+        MU,
+        C
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public enum MarketStatusEnum {
+        ACTIVE,
+        SUSPENDED,
+        CLOSED
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public enum GetMarketErrorEnum {
+        OK,
+        INVALID_MARKET,
+        INVALID_RUNNER
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class GetSilksReq : APIRequest1 {
+        public int[] markets;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class GetSilksResp : APIResponse1 {
+        public MarketDisplayDetail[] marketDisplayDetails;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class MarketDisplayDetail {
+        public int marketId;
+        public RacingSilk[] racingSilks;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class RacingSilk {
+        public int selectionId;
+        public string silksURL;
+        public string silksText;
+        public string trainerName;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class GetSilksV2Req : APIRequest1 {
+        public int[] markets;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class GetSilksV2Resp : APIResponse1 {
+        public MarketDisplayDetailV2[] marketDisplayDetails;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class MarketDisplayDetailV2 {
+        public int marketId;
+        public RacingSilkV2[] racingSilks;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class RacingSilkV2 : RacingSilk {
+        public string jockeyName;
+        public string ownerName;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class GetAccountFundsReq : APIRequest1 {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class GetAccountFundsResp : APIResponse1 {
+        public double balance;
+        public double exposure;
+        public double availBalance;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class HeartbeatReq : APIRequest1 {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class HeartbeatResp : APIResponse1 {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class PlaceBetsReq : APIRequest1 {
+        public PlaceBets[] bets;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class PlaceBets {
+        public int marketId;
+        public int selectionId;
+        public BetTypeEnum betType;
+        public double price;
+        public double size;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class PlaceBetsResp : APIResponse1 {
+        public PlaceBetsResult[] betResults;
+        public PlaceBetsErrorEnum errorCode;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class PlaceBetsResult {
+        public long betId;
+        public PlaceBetsResultEnum resultCode;
+        public bool success;
+        public double sizeMatched;
+        public double averagePriceMatched;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public enum PlaceBetsErrorEnum {
+        OK,
+        INVALID_NUMBER_OF_BETS
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public enum PlaceBetsResultEnum {
+        OK,
+        INVALID_MARKET,
+        MARKET_NOT_ACTIVE,
+        INVALID_SELECTION,
+        INVALID_PRICE,
+        INVALID_SIZE,
+        INSUFFICIENT_FUNDS
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class CancelBetsReq : APIRequest1 {
+        public CancelBets[] bets;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class CancelBets {
+        public long betId;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class CancelBetsResp : APIResponse1 {
+        public CancelBetsResult[] betResults;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class CancelBetsResult {
+        public long betId;
+        public CancelBetsResultEnum resultCode;
+        public double sizeCancelled;
+        public double sizeMatched;
+        public bool success;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public enum CancelBetsResultEnum {
+        REMAINING_CANCELLED,
+        TAKEN_OR_LAPSED,
+        BET_ID_INVALID
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class CancelBetsByMarketReq : APIRequest1 {
+        public int[] markets;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class CancelBetsByMarketResp : APIResponse1 {
+        public CancelBetsByMarketResult[] results;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class CancelBetsByMarketResult {
+        public int marketId;
+        public CancelBetsByMarketResultEnum resultCode;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public enum CancelBetsByMarketResultEnum {
+        OK,
+        INVALID_MARKET
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class UpdateBetsReq : APIRequest1 {
+        public UpdateBets[] bets;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class UpdateBets {
+        public long betId;
+        public double newPrice;
+        public double newSize;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class UpdateBetsResp : APIResponse1 {
+        public UpdateBetsResult[] betResults;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class UpdateBetsResult {
+        public long betId;
+        public long newBetId;
+        public double newPrice;
+        public double newSize;
+        public double sizeCancelled;
+        public UpdateBetsResultEnum resultCode;
+        public bool success;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public enum UpdateBetsResultEnum {
+        OK,
+        BET_ID_INVALID,
+        BET_TAKEN_OR_LAPSED,
+        INVALID_PRICE
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class GetMarketReq : APIRequest1 {
+        public int marketId;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class GetMarketResp : APIResponse1 {
+        public Market market;
+        public GetMarketErrorEnum errorCode;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class Market {
+        public int marketId;
+        public string name;
+        public int eventTypeId;
+        public DateTime marketTime;
+        public MarketStatusEnum marketStatus;
+        public Runner[] runners;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class Runner {
+        public int selectionId;
+        public string name;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class GetMarketInfoReq : APIRequest1 {
+        public int marketId;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class GetMarketInfoResp : APIResponse1 {
+        public MarketLite marketLite;
+        public GetMarketErrorEnum errorCode;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class MarketLite {
+        public MarketStatusEnum marketStatus;
+        public DateTime marketTime;
+        public int numberOfRunners;
+        public int delay;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class GetMarketPricesReq : APIRequest1 {
+        public int marketId;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class GetMarketPricesResp : APIResponse1 {
+        public MarketPrices marketPrices;
+        public GetMarketErrorEnum errorCode;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class MarketPrices {
+        public int marketId;
+        public MarketStatusEnum marketStatus;
+        public int delay;
+        public RunnerPrices[] runnerPrices;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class RunnerPrices {
+        public int selectionId;
+        public double lastPriceMatched;
+        public double totalAmountMatched;
+        public Price[] bestPricesToBack;
+        public Price[] bestPricesToLay;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class Price {
+        public double price;
+        public double amountAvailable;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class GetMarketPricesCompressedReq : APIRequest1 {
+        public int marketId;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class GetMarketPricesCompressedResp : APIResponse1 {
+        public string marketPrices;
+        public GetMarketErrorEnum errorCode;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class GetCompleteMarketPricesCompressedReq : APIRequest1 {
+        public int marketId;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class GetCompleteMarketPricesCompressedResp : APIResponse1 {
+        public string completeMarketPrices;
+        public GetMarketErrorEnum errorCode;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class GetDetailedAvailableMktDepthReq : APIRequest1 {
+        public int marketId;
+        public int selectionId;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class GetDetailedAvailableMktDepthResp : APIResponse1 {
+        public AvailabilityInfo[] priceItems;
+        public GetMarketErrorEnum errorCode;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class AvailabilityInfo {
+        public double odds;
+        public double totalAvailableBackAmount;
+        public double totalAvailableLayAmount;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class GetMarketTradedVolumeReq : APIRequest1 {
+        public int marketId;
+        public int selectionId;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class GetMarketTradedVolumeResp : APIResponse1 {
+        public VolumeInfo[] priceItems;
+        public GetMarketErrorEnum errorCode;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class VolumeInfo {
+        public double odds;
+        public double totalMatchedAmount;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class GetMarketTradedVolumeCompressedReq : APIRequest1 {
+        public int marketId;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class GetMarketTradedVolumeCompressedResp : APIResponse1 {
+        public string tradedVolume;
+        public GetMarketErrorEnum errorCode;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class GetAllMarketsReq : APIRequest1 {
+        public int[] eventTypeIds;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class GetAllMarketsResp : APIResponse1 {
+        public string marketData;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class GetInPlayMarketsReq : APIRequest1 {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class GetInPlayMarketsResp : APIResponse1 {
+        public string marketData;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class GetPrivateMarketsReq : APIRequest1 {
+        public int eventTypeId;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class GetPrivateMarketsResp : APIResponse1 {
+        public PrivateMarket[] privateMarkets;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class PrivateMarket {
+        public int marketId;
+        public string name;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class GetCouponReq : APIRequest1 {
+        public int couponId;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class GetCouponResp : APIResponse1 {
+        public string couponName;
+        public CouponMarket[] couponMarkets;
+        public GetCouponErrorEnum errorCode;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class CouponMarket {
+        public int marketId;
+        public string marketName;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public enum GetCouponErrorEnum {
+        OK,
+        INVALID_COUPON_ID
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class Bet {
+        public long betId;
+        public BetStatusEnum betStatus;
+        public BetTypeEnum betType;
+        public int marketId;
+        public int selectionId;
+        public double price;
+        public double requestedSize;
+        public double matchedSize;
+        public double remainingSize;
+        public double avgPrice;
+        public DateTime placedDate;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class BetLite {
+        public long betId;
+        public BetStatusEnum betStatus;
+        public int marketId;
+        public double matchedSize;
+        public double remainingSize;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class GetCurrentBetsReq : APIRequest1 {
+        public BetStatusEnum betStatus;
+        public int marketId;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class GetCurrentBetsResp : APIResponse1 {
+        public Bet[] bets;
+        public GetCurrentBetsErrorEnum errorCode;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class GetCurrentBetsLiteReq : APIRequest1 {
+        public BetStatusEnum betStatus;
+        public int marketId;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class GetCurrentBetsLiteResp : APIResponse1 {
+        public BetLite[] betLites;
+        public GetCurrentBetsErrorEnum errorCode;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public enum GetCurrentBetsErrorEnum {
+        OK,
+        NO_RESULTS,
+        INVALID_BET_STATUS
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class GetMUBetsReq : APIRequest1 {
+        public BetStatusEnum betStatus;
+        public int marketId;
+        public long[] betIds;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class GetMUBetsResp : APIResponse1 {
+        public MUBet[] bets;
+        public GetMUBetsErrorEnum errorCode;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class MUBet {
+        public long betId;
+        public long transactionId;
+        public BetStatusEnum betStatus;
+        public BetTypeEnum betType;
+        public int marketId;
+        public int selectionId;
+        public double price;
+        public double size;
+        public DateTime placedDate;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class GetMUBetsLiteReq : APIRequest1 {
+        public BetStatusEnum betStatus;
+        public int marketId;
+        public long[] betIds;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class GetMUBetsLiteResp : APIResponse1 {
+        public MUBetLite[] betLites;
+        public GetMUBetsErrorEnum errorCode;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class MUBetLite {
+        public long betId;
+        public long transactionId;
+        public BetStatusEnum betStatus;
+        public int marketId;
+        public double size;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public enum GetMUBetsErrorEnum {
+        OK,
+        NO_RESULTS,
+        INVALID_BET_STATUS
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class GetBetReq : APIRequest1 {
+        public long betId;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class GetBetResp : APIResponse1 {
+        public Bet bet;
+        public GetBetErrorEnum errorCode;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public enum GetBetErrorEnum {
+        OK,
+        BET_ID_INVALID
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class GetBetLiteReq : APIRequest1 {
+        public long betId;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class GetBetLiteResp : APIResponse1 {
+        public BetLite betLite;
+        public GetBetErrorEnum errorCode;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class GetBetMatchesLiteReq : APIRequest1 {
+        public long betId;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class GetBetMatchesLiteResp : APIResponse1 {
+        public MatchLite[] matchLites;
+        public GetBetErrorEnum errorCode;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class MatchLite {
+        public long transactionId;
+        public double priceMatched;
+        public double sizeMatched;
+        public DateTime matchedDate;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class GetBetHistoryReq : APIRequest1 {
+        public BetStatusEnum betTypesIncluded;
+        public int marketId;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class GetBetHistoryResp : APIResponse1 {
+        public Bet[] betHistoryItems;
+        public GetBetHistoryErrorEnum errorCode;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public enum GetBetHistoryErrorEnum {
+        OK,
+        NO_RESULTS
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class GetAccountStatementReq : APIRequest1 {
+        public DateTime startDate;
+        public DateTime endDate;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class GetAccountStatementResp : APIResponse1 {
+        public AccountStatementItem[] items;
+        public GetAccountStatementErrorEnum errorCode;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class AccountStatementItem {
+        public DateTime settledDate;
+        public string transactionType;
+        public double amount;
+        public double balance;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public enum GetAccountStatementErrorEnum {
+        OK,
+        NO_RESULTS
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class GetMarketProfitAndLossReq : APIRequest1 {
+        public int marketID;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class GetMarketProfitAndLossResp : APIResponse1 {
+        public int marketId;
+        public ProfitAndLoss[] annotations;
+        public GetMarketErrorEnum errorCode;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torsavex.com/publicapi/types/exchange/v5/")]
+    public class ProfitAndLoss {
+        public int selectionId;
+        public string selectionName;
+        public double ifWin;
     }
 }
