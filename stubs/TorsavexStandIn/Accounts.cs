@@ -11,7 +11,7 @@ namespace TorsavexStandIn {
         public CreateAccountReq profile;
         public string forumName;
         public bool suspended;
-        public double[] wallets = new double[3]; // wallets 1 and 2
+        public double[] wallets = new double[3]; // wallets 1 and 2; 0 stands for the cards
         public List<RetrievePersonalMessage> messages = new List<RetrievePersonalMessage>();
         public List<PaymentCard> cards = new List<PaymentCard>();
         public List<AccountStatementItem> statement = new List<AccountStatementItem>();

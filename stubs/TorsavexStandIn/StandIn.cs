@@ -41,6 +41,16 @@ namespace TorsavexStandIn {
         public List<MarketSummary> markets = new List<MarketSummary>();
     }
 
+    // A bet as the stand-in keeps it: the wire Bet, kept up to date, whose it is, the runner it
+    // is on, its matches and the size cancelled from it.
+    class Order {
+        public Bet bet;
+        public Account account;
+        public Selection selection;
+        public List<MatchLite> matches = new List<MatchLite>();
+        public double cancelled;
+    }
+
     public partial class StandIn {
 
         const string SoapNs = "http://schemas.xmlsoap.org/soap/envelope/";
@@ -62,6 +72,7 @@ namespace TorsavexStandIn {
         readonly Dictionary<int, EventNode> events = new Dictionary<int, EventNode>();
         readonly Dictionary<int, MarketState> markets = new Dictionary<int, MarketState>();
         readonly Dictionary<int, GetCouponResp> coupons = new Dictionary<int, GetCouponResp>();
+        readonly List<Order> orders = new List<Order>();
 
         // The address that both services are served below, as http://127.0.0.1:PORT.
         public readonly string Url;

@@ -38,5 +38,11 @@ namespace Torsavex.Tests {
             Assert.Equal(LoginErrorEnum.OK, login.errorCode);
             return new APIRequestHeader { sessionToken = login.header.sessionToken };
         }
+
+        // Adds a card named "main" and pays the amount in from it.
+        protected void Deposit(APIRequestHeader header, double amount) {
+            global.addPaymentCard(new AddPaymentCardReq { header = header, password = "secret", nickName = "main", cardNumber = "4111111111111111", expiryDate = "12/29", billingName = "Ann Lee" });
+            Assert.Equal(PaymentsErrorEnum.OK, global.depositFromPaymentCard(new DepositFromPaymentCardReq { header = header, password = "secret", cardIdentifier = "main", amount = amount }).errorCode);
+        }
     }
 }
