@@ -18,8 +18,9 @@ namespace TorsavexStandIn {
         }
 
         PlaceBetsResult Place(PlaceBets bet) {
-            var market = Find(bet.marketId);
-            var selection = market == null ? null : market.selections.Find(s => s.runner.selectionId == bet.selectionId);
+            MarketState market;
+            Selection selection;
+            Find(bet.marketId, bet.selectionId, out market, out selection);
             var resultCode =
                 market == null ? PlaceBetsResultEnum.INVALID_MARKET
                 : market.market.marketStatus != MarketStatusEnum.ACTIVE ? PlaceBetsResultEnum.MARKET_NOT_ACTIVE
