@@ -1030,9 +1030,9 @@ namespace Torsavex {
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("getAccountStatement", RequestNamespace="http://www.torsavex.com/publicapi/v5/BFExchangeService/", ResponseNamespace="http://www.torsavex.com/publicapi/v5/BFExchangeService/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Result", IsNullable=true)]
-        public GetAccountStatementResp getAccountStatement(GetAccountStatementReq request) {
+        public GetAccountStatementResp getAccountStatement(GetAccountStatementReq req) {
             object[] results = this.Invoke("getAccountStatement", new object[] {
-                        request});
+                        req});
             return ((GetAccountStatementResp)(results[0]));
         }
         

@@ -168,8 +168,9 @@ namespace TorsavexStandIn {
                 var operation = service.GetMethod(call.LocalName);
                 if (operation == null)
                     throw new InvalidOperationException(service.Name + " has no operation " + call.LocalName);
-                var requestElement = (XmlElement)call.SelectSingleNode("*[local-name()='request']");
-                var request = Serializer(operation.GetParameters()[0].ParameterType, "request", requestElement.NamespaceURI).Deserialize(new XmlNodeReader(requestElement));
+                var parameter = operation.GetParameters()[0];
+                var requestElement = (XmlElement)call.SelectSingleNode("*[local-name()='" + parameter.Name + "']");
+                var request = Serializer(parameter.ParameterType, parameter.Name, requestElement.NamespaceURI).Deserialize(new XmlNodeReader(requestElement));
                 var response = Call(operation, request);
                 var ns = operation.GetCustomAttribute<SoapDocumentMethodAttribute>().ResponseNamespace;
                 Reply(context.Response, 200, w => {
