@@ -96,7 +96,7 @@ namespace TorsavexStandIn {
         }
 
         static double TotalMatched(Selection selection) {
-            return selection.trades.Sum(t => t.sizeMatched);
+            return Math.Round(selection.trades.Sum(t => t.sizeMatched), 2);
         }
     }
 }

@@ -92,13 +92,13 @@ namespace TorsavexStandIn {
         // Moves the amount between wallets (0 stands for the card) and puts the change to wallet 1 on the statement.
         void Move(string transactionType, int source, int target, double amount) {
             var before = Account.wallets[1];
-            Account.wallets[source] -= amount;
-            Account.wallets[target] += amount;
+            Account.wallets[source] = Math.Round(Account.wallets[source] - amount, 2);
+            Account.wallets[target] = Math.Round(Account.wallets[target] + amount, 2);
             Account.statement.Add(new AccountStatementItem { settledDate = DateTime.Now, transactionType = transactionType, amount = Math.Round(Account.wallets[1] - before, 2), balance = Account.wallets[1] });
         }
 
         public GetAccountStatementResp getAccountStatement(GetAccountStatementReq request) {
-            var items = Account.statement.Where(i => i.settledDate >= request.startDate && i.settledDate <= request.endDate).ToArray();
+            var items = Account.statement.Where(i => i.settledDate.ToUniversalTime() >= request.startDate.ToUniversalTime() && i.settledDate.ToUniversalTime() <= request.endDate.ToUniversalTime()).ToArray();
             return new GetAccountStatementResp { items = items, errorCode = items.Length == 0 ? GetAccountStatementErrorEnum.NO_RESULTS : GetAccountStatementErrorEnum.OK };
         }
 

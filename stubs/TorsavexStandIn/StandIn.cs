@@ -148,7 +148,11 @@ namespace TorsavexStandIn {
                 } catch (Exception) {
                     return; // stopped
                 }
-                Answer(context);
+                try {
+                    Answer(context);
+                } catch (Exception) {
+                    // the caller went away before its answer was written
+                }
             }
         }
 

@@ -1,4 +1,7 @@
+using System;
+using System.Net.Sockets;
 using System.Reflection;
+using System.Text;
 using System.Threading;
 using Xunit;
 
@@ -158,6 +161,16 @@ namespace Torsavex.Tests {
             Assert.True(done.WaitOne(10000));
             Assert.NotNull(failed.Error);
             Assert.Throws<TargetInvocationException>(() => failed.Result);
+
+            // A caller that goes away before its answer leaves the stand-in answering the others.
+            var url = new Uri(standIn.Url);
+            using (var client = new TcpClient(url.Host, url.Port)) {
+                client.LingerState = new LingerOption(true, 0);
+                var body = "<soap:Envelope xmlns:soap='http://schemas.xmlsoap.org/soap/envelope/'><soap:Body><keepAlive xmlns='http://www.torsavex.com/publicapi/v3/BFGlobalService/'><request/></keepAlive></soap:Body></soap:Envelope>";
+                var bytes = Encoding.UTF8.GetBytes("POST /global/v3/BFGlobalService HTTP/1.1\r\nHost: " + url.Authority + "\r\nContent-Length: " + body.Length + "\r\n\r\n" + body);
+                client.GetStream().Write(bytes, 0, bytes.Length);
+            }
+            Assert.Equal(APIErrorEnum.OK, global.keepAlive(new KeepAliveReq { header = header }).header.errorCode);
         }
     }
 }

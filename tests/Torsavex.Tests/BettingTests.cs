@@ -137,6 +137,9 @@ namespace Torsavex.Tests {
             Assert.Equal(GetMarketErrorEnum.INVALID_MARKET, exchange.getMarketPrices(new GetMarketPricesReq { header = header, marketId = 999 }).errorCode);
             Assert.Equal(GetMarketErrorEnum.INVALID_MARKET, exchange.getMarketPricesCompressed(new GetMarketPricesCompressedReq { header = header, marketId = 999 }).errorCode);
             Assert.Equal(GetMarketErrorEnum.INVALID_MARKET, exchange.getCompleteMarketPricesCompressed(new GetCompleteMarketPricesCompressedReq { header = header, marketId = 999 }).errorCode);
+            Place(1002, BetTypeEnum.B, 3.2, 2.1);
+            Place(1002, BetTypeEnum.B, 3.2, 2.2);
+            Assert.Equal(4.3, exchange.getMarketPrices(new GetMarketPricesReq { header = header, marketId = 101 }).marketPrices.runnerPrices[1].totalAmountMatched);
         }
 
         [Fact]

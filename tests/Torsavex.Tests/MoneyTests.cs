@@ -56,6 +56,9 @@ namespace Torsavex.Tests {
             Assert.Equal(PaymentsErrorEnum.INVALID_AMOUNT, Deposit(-5, "visa").errorCode);
             Assert.Equal(PaymentsErrorEnum.CARD_NOT_FOUND, Deposit(10, "none").errorCode);
             Assert.Equal(125.5, Funds().balance);
+            Deposit(10.1, "visa");
+            Deposit(20.2, "visa");
+            Assert.Equal(155.8, Funds().balance);
         }
 
         [Fact]
