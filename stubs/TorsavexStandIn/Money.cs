@@ -98,7 +98,9 @@ namespace TorsavexStandIn {
         }
 
         public GetAccountStatementResp getAccountStatement(GetAccountStatementReq request) {
-            var items = Account.statement.Where(i => i.settledDate.ToUniversalTime() >= request.startDate.ToUniversalTime() && i.settledDate.ToUniversalTime() <= request.endDate.ToUniversalTime()).ToArray();
+            var start = request.startDate.ToUniversalTime();
+            var end = request.endDate.ToUniversalTime();
+            var items = Account.statement.Where(i => i.settledDate.ToUniversalTime() >= start && i.settledDate.ToUniversalTime() <= end).ToArray();
             return new GetAccountStatementResp { items = items, errorCode = items.Length == 0 ? GetAccountStatementErrorEnum.NO_RESULTS : GetAccountStatementErrorEnum.OK };
         }
 
