@@ -284,11 +284,11 @@ namespace TorsavexStandIn {
                 return new GetMarketPricesCompressedResp { errorCode = prices.errorCode };
             var m = prices.marketPrices;
             return new GetMarketPricesCompressedResp { marketPrices = m.marketId + "~" + m.marketStatus + "~" + m.delay + string.Concat(m.runnerPrices.Select(r =>
-                ":" + r.selectionId + "~" + N(r.lastPriceMatched) + "~" + N(r.totalAmountMatched) + "|" + Compress(r.bestPricesToBack) + "|" + Compress(r.bestPricesToLay))) };
+                ":" + r.selectionId + "~" + Invariant(r.lastPriceMatched) + "~" + Invariant(r.totalAmountMatched) + "|" + Compress(r.bestPricesToBack) + "|" + Compress(r.bestPricesToLay))) };
         }
 
         static string Compress(Price[] prices) {
-            return string.Join("~", prices.Select(p => N(p.price) + "~" + N(p.amountAvailable)));
+            return string.Join("~", prices.Select(p => Invariant(p.price) + "~" + Invariant(p.amountAvailable)));
         }
 
         // marketId~delay, then for each runner
@@ -298,8 +298,8 @@ namespace TorsavexStandIn {
             if (market == null)
                 return new GetCompleteMarketPricesCompressedResp { errorCode = GetMarketErrorEnum.INVALID_MARKET };
             return new GetCompleteMarketPricesCompressedResp { completeMarketPrices = market.market.marketId + "~" + market.delay + string.Concat(market.selections.Select(s =>
-                ":" + s.runner.selectionId + "~" + N(TotalMatched(s)) + "~" + N(LastPriceMatched(s)) + "|"
-                + string.Join("~", Depth(s).Select(a => N(a.odds) + "~" + N(a.totalAvailableBackAmount) + "~" + N(a.totalAvailableLayAmount))))) };
+                ":" + s.runner.selectionId + "~" + Invariant(TotalMatched(s)) + "~" + Invariant(LastPriceMatched(s)) + "|"
+                + string.Join("~", Depth(s).Select(a => Invariant(a.odds) + "~" + Invariant(a.totalAvailableBackAmount) + "~" + Invariant(a.totalAvailableLayAmount))))) };
         }
 
         public GetDetailedAvailableMktDepthResp getDetailAvailableMktDepth(GetDetailedAvailableMktDepthReq request) {
@@ -331,7 +331,7 @@ namespace TorsavexStandIn {
             if (market == null)
                 return new GetMarketTradedVolumeCompressedResp { errorCode = GetMarketErrorEnum.INVALID_MARKET };
             return new GetMarketTradedVolumeCompressedResp { tradedVolume = string.Concat(market.selections.Select(s =>
-                ":" + s.runner.selectionId + string.Concat(Volume(s).Select(v => "|" + N(v.odds) + "~" + N(v.totalMatchedAmount))))) };
+                ":" + s.runner.selectionId + string.Concat(Volume(s).Select(v => "|" + Invariant(v.odds) + "~" + Invariant(v.totalMatchedAmount))))) };
         }
 
         // For each runner, what the account's matched bets on the market make if it wins: a back

@@ -62,7 +62,7 @@ namespace TorsavexStandIn {
         string MarketData(Func<MarketState, bool> filter) {
             return string.Concat(markets.Values.Where(m => !m.isPrivate && filter(m)).Select(m => ":" + string.Join("~",
                 m.market.marketId, m.market.name, m.market.marketStatus, (long)(m.market.marketTime.ToUniversalTime() - epoch).TotalMilliseconds,
-                m.market.eventTypeId, m.delay, m.selections.Count, N(m.selections.Sum(s => TotalMatched(s))))));
+                m.market.eventTypeId, m.delay, m.selections.Count, Invariant(m.selections.Sum(s => TotalMatched(s))))));
         }
 
         public GetPrivateMarketsResp getPrivateMarkets(GetPrivateMarketsReq request) {

@@ -222,7 +222,7 @@ namespace TorsavexStandIn {
             response.Close();
         }
 
-        static string N(double number) {
+        static string Invariant(double number) {
             return number.ToString(CultureInfo.InvariantCulture);
         }
     }
